@@ -21,13 +21,12 @@ public class VectorTest : MonoBehaviour {
     {
         //from방향에서 to방향으로 회전하는 각을 알려줌
         //Vector2.Angle은 부호 없는 각(0~180도)을 돌려주므로, 시계 방향 회전이면 부호를 마이너스로 바꿔줘야함
-        Vector3 a;
         Vector3 from_ = new Vector3(from.x, from.y, 0f);
         Vector3 to_ = new Vector3(to.x, to.y, 0f);
-        a = Vector3.Cross(from_, to_);
+        Vector3 cross = Vector3.Cross(from_, to_);
         // A positive z means a counterclockwise turn on screen (y up), so the angle is positive.
         // Collinear vectors go to the else branch, so a cursor straight left gives -180.
-        if (a.z > 0)
+        if (cross.z > 0)
             return Vector2.Angle(from, to);
         else
             return -Vector2.Angle(from, to);
